@@ -328,6 +328,239 @@ namespace BrivoZo.BrivoZo_WAN_WebService {
     }
 }
 
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class ReadNextFileNameRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string qsEncID;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string qsChkSum;
+        
+        public ReadNextFileNameRequestBody() {
+        }
+        
+        public ReadNextFileNameRequestBody(string qsEncID, string qsChkSum) {
+            this.qsEncID = qsEncID;
+            this.qsChkSum = qsChkSum;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class ReadNextFileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] ReadNextFileResult;
+        
+        public ReadNextFileResponseBody() {
+        }
+        
+        public ReadNextFileResponseBody(byte[] ReadNextFileResult) {
+            this.ReadNextFileResult = ReadNextFileResult;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class SendFileTransferCommandToRemoteIDResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool SendFileTransferCommandToRemoteIDResult;
+        
+        public SendFileTransferCommandToRemoteIDResponseBody() {
+        }
+        
+        public SendFileTransferCommandToRemoteIDResponseBody(bool SendFileTransferCommandToRemoteIDResult) {
+            this.SendFileTransferCommandToRemoteIDResult = SendFileTransferCommandToRemoteIDResult;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class CancelAndRemoveAwaitingFilesResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool CancelAndRemoveAwaitingFilesResult;
+        
+        public CancelAndRemoveAwaitingFilesResponseBody() {
+        }
+        
+        public CancelAndRemoveAwaitingFilesResponseBody(bool CancelAndRemoveAwaitingFilesResult) {
+            this.CancelAndRemoveAwaitingFilesResult = CancelAndRemoveAwaitingFilesResult;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class OnBeforeStartingFileTransferResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool OnBeforeStartingFileTransferResult;
+        
+        public OnBeforeStartingFileTransferResponseBody() {
+        }
+        
+        public OnBeforeStartingFileTransferResponseBody(bool OnBeforeStartingFileTransferResult) {
+            this.OnBeforeStartingFileTransferResult = OnBeforeStartingFileTransferResult;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class ClientStoppedSharingResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool ClientStoppedSharingResult;
+        
+        public ClientStoppedSharingResponseBody() {
+        }
+        
+        public ClientStoppedSharingResponseBody(bool ClientStoppedSharingResult) {
+            this.ClientStoppedSharingResult = ClientStoppedSharingResult;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://brivozo.example/")]
+    public class UploadAudioResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool UploadAudioResult;
+        
+        public UploadAudioResponseBody() {
+        }
+        
+        public UploadAudioResponseBody(bool UploadAudioResult) {
+            this.UploadAudioResult = UploadAudioResult;
+        }
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DownloadStockStatus", Namespace="http://brivozo.example/")]
+    public class DownloadStockStatus {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string FileName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public int FilesAwaiting { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataFile", Namespace="http://brivozo.example/")]
+    public class DataFile {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string FileName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public byte[] Data { get; set; }
+    }
+}
+
+namespace App.Desktop {
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://brivozo.example/", ItemName="string")]
+    public class RemotePathCollection : System.Collections.Generic.List<string> {
+    }
+}
+
+namespace BrivoZo.BrivoZo_WAN_WebService {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://brivozo.example/", ConfigurationName="BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap")]
+    public interface TheBrivoZoWebServiceSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/ReadNextFileName", ReplyAction="*")]
+        App.Desktop.ReadNextFileNameResponseMessage ReadNextFileName(App.Desktop.ReadNextFileNameRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/ReadNextFile", ReplyAction="*")]
+        App.Desktop.ReadNextFileResponseMessage ReadNextFile(App.Desktop.ReadNextFileRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/ReadAwaitingFile", ReplyAction="*")]
+        App.Desktop.ReadAwaitingFileResponseMessage ReadAwaitingFile(App.Desktop.ReadAwaitingFileRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/SendFileTransferCommandToRemoteID", ReplyAction="*")]
+        App.Desktop.SendFileTransferCommandToRemoteIDResponseMessage SendFileTransferCommandToRemoteID(App.Desktop.SendFileTransferCommandToRemoteIDRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/CancelAndRemoveAwaitingFiles", ReplyAction="*")]
+        App.Desktop.CancelAndRemoveAwaitingFilesResponseMessage CancelAndRemoveAwaitingFiles(App.Desktop.CancelAndRemoveAwaitingFilesRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/FileTransferHasBeenCancelled", ReplyAction="*")]
+        App.Desktop.FileTransferHasBeenCancelledResponseMessage FileTransferHasBeenCancelled(App.Desktop.FileTransferHasBeenCancelledRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/OnBeforeStartingFileTransfer", ReplyAction="*")]
+        App.Desktop.OnBeforeStartingFileTransferResponseMessage OnBeforeStartingFileTransfer(App.Desktop.OnBeforeStartingFileTransferRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/ClientStoppedSharing", ReplyAction="*")]
+        App.Desktop.ClientStoppedSharingResponseMessage ClientStoppedSharing(App.Desktop.ClientStoppedSharingRequestMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://brivozo.example/UploadAudio", ReplyAction="*")]
+        App.Desktop.UploadAudioResponseMessage UploadAudio(App.Desktop.UploadAudioRequestMessage request);
+    }
+}
+
 namespace App.Desktop {
     using System.ServiceModel;
     using System.Runtime.Serialization;
@@ -572,6 +805,160 @@ namespace App.Desktop {
 }
 namespace App.Desktop {
     using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class ReadNextFileNameRequestMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="ReadNextFileName", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.ReadNextFileNameRequestBody Body;
+        
+        public ReadNextFileNameRequestMessage() {
+        }
+        
+        public ReadNextFileNameRequestMessage(BrivoZo.BrivoZo_WAN_WebService.ReadNextFileNameRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class ReadNextFileNameResponseMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="ReadNextFileNameResponse", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.ReadNextFileNameResponseBody Body;
+        
+        public ReadNextFileNameResponseMessage() {
+        }
+        
+        public ReadNextFileNameResponseMessage(BrivoZo.BrivoZo_WAN_WebService.ReadNextFileNameResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class ReadNextFileRequestMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="ReadNextFile", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.ReadNextFileRequestBody Body;
+        
+        public ReadNextFileRequestMessage() {
+        }
+        
+        public ReadNextFileRequestMessage(BrivoZo.BrivoZo_WAN_WebService.ReadNextFileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class ReadAwaitingFileRequestMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="ReadAwaitingFile", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.ReadAwaitingFileRequestBody Body;
+        
+        public ReadAwaitingFileRequestMessage() {
+        }
+        
+        public ReadAwaitingFileRequestMessage(BrivoZo.BrivoZo_WAN_WebService.ReadAwaitingFileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class CancelAndRemoveAwaitingFilesRequestMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="CancelAndRemoveAwaitingFiles", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.CancelAndRemoveAwaitingFilesRequestBody Body;
+        
+        public CancelAndRemoveAwaitingFilesRequestMessage() {
+        }
+        
+        public CancelAndRemoveAwaitingFilesRequestMessage(BrivoZo.BrivoZo_WAN_WebService.CancelAndRemoveAwaitingFilesRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class ClientStoppedSharingRequestMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="ClientStoppedSharing", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.ClientStoppedSharingRequestBody Body;
+        
+        public ClientStoppedSharingRequestMessage() {
+        }
+        
+        public ClientStoppedSharingRequestMessage(BrivoZo.BrivoZo_WAN_WebService.ClientStoppedSharingRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public sealed class UploadAudioRequestMessage {
+        
+        [MessageBodyMemberAttribute(Namespace="http://brivozo.example/", Name="UploadAudio", Order=0)]
+        public BrivoZo.BrivoZo_WAN_WebService.UploadAudioRequestBody Body;
+        
+        public UploadAudioRequestMessage() {
+        }
+        
+        public UploadAudioRequestMessage(BrivoZo.BrivoZo_WAN_WebService.UploadAudioRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
+namespace App.Desktop {
+    using System.ServiceModel;
     using System.ComponentModel;
     
     
@@ -596,6 +983,105 @@ namespace App.Desktop {
         
         public TheBrivoZoWebServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ReadNextFileNameResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.ReadNextFileName(ReadNextFileNameRequestMessage request) {
+            return base.Channel.ReadNextFileName(request);
+        }
+        
+        public BrivoZo.BrivoZo_WAN_WebService.DownloadStockStatus ReadNextFileName(string qsEncID, string qsChkSum) {
+            ReadNextFileNameRequestMessage inValue = new ReadNextFileNameRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.ReadNextFileNameRequestBody(qsEncID, qsChkSum));
+            ReadNextFileNameResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).ReadNextFileName(inValue);
+            return retVal.Body.ReadNextFileNameResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ReadNextFileResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.ReadNextFile(ReadNextFileRequestMessage request) {
+            return base.Channel.ReadNextFile(request);
+        }
+        
+        public byte[] ReadNextFile(string qsEncID, string qsChkSum, string file) {
+            ReadNextFileRequestMessage inValue = new ReadNextFileRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.ReadNextFileRequestBody(qsEncID, qsChkSum, file));
+            ReadNextFileResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).ReadNextFile(inValue);
+            return retVal.Body.ReadNextFileResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ReadAwaitingFileResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.ReadAwaitingFile(ReadAwaitingFileRequestMessage request) {
+            return base.Channel.ReadAwaitingFile(request);
+        }
+        
+        public BrivoZo.BrivoZo_WAN_WebService.DataFile ReadAwaitingFile(string qsEncID, string qsChkSum, string filename) {
+            ReadAwaitingFileRequestMessage inValue = new ReadAwaitingFileRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.ReadAwaitingFileRequestBody(qsEncID, qsChkSum, filename));
+            ReadAwaitingFileResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).ReadAwaitingFile(inValue);
+            return retVal.Body.ReadAwaitingFileResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SendFileTransferCommandToRemoteIDResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.SendFileTransferCommandToRemoteID(SendFileTransferCommandToRemoteIDRequestMessage request) {
+            return base.Channel.SendFileTransferCommandToRemoteID(request);
+        }
+        
+        public bool SendFileTransferCommandToRemoteID(string qsEncID, string qsChkSum, string qsEncRemID, string qsChkSumRem, App.Desktop.RemotePathCollection arRemotePaths, int RemotePathsChkSum, string FT_Command, string CurrentPath_Local, string CurrentPath_Remote) {
+            SendFileTransferCommandToRemoteIDRequestMessage inValue = new SendFileTransferCommandToRemoteIDRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.SendFileTransferCommandToRemoteIDRequestBody(qsEncID, qsChkSum, qsEncRemID, qsChkSumRem, arRemotePaths, RemotePathsChkSum, FT_Command, CurrentPath_Local, CurrentPath_Remote));
+            SendFileTransferCommandToRemoteIDResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).SendFileTransferCommandToRemoteID(inValue);
+            return retVal.Body.SendFileTransferCommandToRemoteIDResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        CancelAndRemoveAwaitingFilesResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.CancelAndRemoveAwaitingFiles(CancelAndRemoveAwaitingFilesRequestMessage request) {
+            return base.Channel.CancelAndRemoveAwaitingFiles(request);
+        }
+        
+        public bool CancelAndRemoveAwaitingFiles(string qsEncID, string qsChkSum, string qsSrvChk2) {
+            CancelAndRemoveAwaitingFilesRequestMessage inValue = new CancelAndRemoveAwaitingFilesRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.CancelAndRemoveAwaitingFilesRequestBody(qsEncID, qsChkSum, qsSrvChk2));
+            CancelAndRemoveAwaitingFilesResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).CancelAndRemoveAwaitingFiles(inValue);
+            return retVal.Body.CancelAndRemoveAwaitingFilesResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        FileTransferHasBeenCancelledResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.FileTransferHasBeenCancelled(FileTransferHasBeenCancelledRequestMessage request) {
+            return base.Channel.FileTransferHasBeenCancelled(request);
+        }
+        
+        public bool FileTransferHasBeenCancelled(string qsEncID, string qsChkSum, string qsSrvChk2) {
+            FileTransferHasBeenCancelledRequestMessage inValue = new FileTransferHasBeenCancelledRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.FileTransferHasBeenCancelledRequestBody(qsEncID, qsChkSum, qsSrvChk2));
+            FileTransferHasBeenCancelledResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).FileTransferHasBeenCancelled(inValue);
+            return retVal.Body.FileTransferHasBeenCancelledResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        OnBeforeStartingFileTransferResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.OnBeforeStartingFileTransfer(OnBeforeStartingFileTransferRequestMessage request) {
+            return base.Channel.OnBeforeStartingFileTransfer(request);
+        }
+        
+        public bool OnBeforeStartingFileTransfer(string qsEncID, string qsChkSum, string qsSrvChk2) {
+            OnBeforeStartingFileTransferRequestMessage inValue = new OnBeforeStartingFileTransferRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.OnBeforeStartingFileTransferRequestBody(qsEncID, qsChkSum, qsSrvChk2));
+            OnBeforeStartingFileTransferResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).OnBeforeStartingFileTransfer(inValue);
+            return retVal.Body.OnBeforeStartingFileTransferResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ClientStoppedSharingResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.ClientStoppedSharing(ClientStoppedSharingRequestMessage request) {
+            return base.Channel.ClientStoppedSharing(request);
+        }
+        
+        public bool ClientStoppedSharing(string qsEncID, string qsChkSum, string qsSrvChk2) {
+            ClientStoppedSharingRequestMessage inValue = new ClientStoppedSharingRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.ClientStoppedSharingRequestBody(qsEncID, qsChkSum, qsSrvChk2));
+            ClientStoppedSharingResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).ClientStoppedSharing(inValue);
+            return retVal.Body.ClientStoppedSharingResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        UploadAudioResponseMessage BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap.UploadAudio(UploadAudioRequestMessage request) {
+            return base.Channel.UploadAudio(request);
+        }
+        
+        public bool UploadAudio(string qsEncID, string qsChkSum, byte[] bytes) {
+            UploadAudioRequestMessage inValue = new UploadAudioRequestMessage(new BrivoZo.BrivoZo_WAN_WebService.UploadAudioRequestBody(qsEncID, qsChkSum, bytes));
+            UploadAudioResponseMessage retVal = ((BrivoZo.BrivoZo_WAN_WebService.TheBrivoZoWebServiceSoap)(this)).UploadAudio(inValue);
+            return retVal.Body.UploadAudioResult;
         }
     }
 }
