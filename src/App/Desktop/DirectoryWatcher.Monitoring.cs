@@ -65,21 +65,25 @@ namespace App.Desktop
                 || string.Equals(Path.GetExtension(name).TrimStart('.'), _filterPattern, StringComparison.OrdinalIgnoreCase);
         }
 
-        private void Notify<T>(EventHandler<T> handlers, T e) where T : FileSystemEventArgs
+        /// <summary>
+        /// 符合过滤模式时通知订阅者，返回是否已通知
+        /// </summary>
+        private bool Notify<T>(EventHandler<T> handlers, T e) where T : FileSystemEventArgs
         {
-            if (MatchesFilterPattern(e.Name))
+            if (!MatchesFilterPattern(e.Name))
             {
-                handlers?.Invoke(this, e);
+                return false;
             }
+            handlers?.Invoke(this, e);
+            return true;
         }
 
         private void Watcher_Changed(object sender, FileSystemEventArgs e)
         {
-            if (!MatchesFilterPattern(e.Name))
+            if (!Notify(OnFileChanged, e))
             {
                 return;
             }
-            OnFileChanged?.Invoke(this, e);
             // 每次变化都重新计时，静默_notificationInterval毫秒后才发送修改通知
             lock (_timerLock)
             {
