@@ -94,7 +94,7 @@ namespace App.Desktop
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Combine(next, value);
                 // CompareExchange compares by reference, so the loop ends only when this thread's
                 // swap is the one that took effect.
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileChanged, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileChanged, newValue, next);
             } while (backup != next);
         }
 
@@ -108,7 +108,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Remove(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileChanged, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileChanged, newValue, next);
             } while (backup != next);
         }
 
@@ -120,7 +120,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Combine(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileCreated, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileCreated, newValue, next);
             } while (backup != next);
         }
 
@@ -132,7 +132,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Remove(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileCreated, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileCreated, newValue, next);
             } while (backup != next);
         }
 
@@ -144,7 +144,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Combine(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileDeleted, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileDeleted, newValue, next);
             } while (backup != next);
         }
 
@@ -156,7 +156,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Remove(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileDeleted, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileDeleted, newValue, next);
             } while (backup != next);
         }
 
@@ -168,7 +168,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Combine(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileModified, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileModified, newValue, next);
             } while (backup != next);
         }
 
@@ -180,7 +180,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<FileSystemEventArgs> newValue = (EventHandler<FileSystemEventArgs>)Delegate.Remove(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileModified, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileModified, newValue, next);
             } while (backup != next);
         }
 
@@ -196,7 +196,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<RenamedEventArgs> newValue = (EventHandler<RenamedEventArgs>)Delegate.Combine(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileRenamed, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileRenamed, newValue, next);
             } while (backup != next);
         }
 
@@ -208,7 +208,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<RenamedEventArgs> newValue = (EventHandler<RenamedEventArgs>)Delegate.Remove(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileRenamed, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileRenamed, newValue, next);
             } while (backup != next);
         }
 
@@ -224,7 +224,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<ErrorEventArgs> newValue = (EventHandler<ErrorEventArgs>)Delegate.Combine(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileSystemError, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileSystemError, newValue, next);
             } while (backup != next);
         }
 
@@ -240,7 +240,7 @@ namespace App.Desktop
             {
                 next = backup;
                 EventHandler<ErrorEventArgs> newValue = (EventHandler<ErrorEventArgs>)Delegate.Remove(next, value);
-                backup = System.Threading.Interlocked.CompareExchange(ref OnFileSystemError, newValue, next);
+                backup = Interlocked.CompareExchange(ref OnFileSystemError, newValue, next);
             } while (backup != next);
         }
 
