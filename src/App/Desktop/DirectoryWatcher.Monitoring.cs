@@ -14,7 +14,6 @@ namespace App.Desktop
         private void InitializeFileSystemWatcher()
         {
             _watcher = new FileSystemWatcher(MonitoredPath, _filter);
-            _watcher.IncludeSubdirectories = _includeSubdirectories;
             _watcher.Created += (sender, e) => Notify(OnFileCreated, e);
             _watcher.Deleted += (sender, e) => Notify(OnFileDeleted, e);
             _watcher.Renamed += (sender, e) => Notify(OnFileRenamed, e);
