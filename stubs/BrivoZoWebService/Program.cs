@@ -136,7 +136,7 @@ namespace BrivoZoWebService
             {
                 _audio[request.Body.qsEncID] = bytes;
             }
-            Console.WriteLine("UploadAudio({0}) -> {1} bytes", request.Body.qsEncID, bytes.Length);
+            Log("UploadAudio", request.Body.qsEncID, bytes.Length + " bytes");
             return new UploadAudioResponseMessage(new UploadAudioResponseBody(bytes.Length > 0));
         }
     }
